@@ -12,6 +12,7 @@ namespace WebApplication1
     using System.Data;
     using System.Xml;
     using System.IO;
+    using System.Configuration;
 
     /// <summary>
     /// Web Forms page that pulls employee data from the EPData service on every load.
@@ -27,10 +28,12 @@ namespace WebApplication1
             string strXmlEmpBasicDetails;
             string strXmlEmpReportingDetails;
             string strXmlEmpWorkExpamount;
+            string strUser = ConfigurationManager.AppSettings["EPDataUser"];
+            string strPassword = ConfigurationManager.AppSettings["EPDataPassword"];
 
             try
             {
-                strXmlEmpBasicDetails = oWRActual.GetEmployeeMasterData("fdc", "ws", "ws1", "employeecode,fname,mname,lname,dateofbirth,dateofjoining,manageremployeecode,manageremployeename", "", "fdc", "fdc");
+                strXmlEmpBasicDetails = oWRActual.GetEmployeeMasterData("fdc", strUser, strPassword, "employeecode,fname,mname,lname,dateofbirth,dateofjoining,manageremployeecode,manageremployeename", "", "fdc", "fdc");
 
                 // An empty reply skips parsing; a null reply fails this test and reaches
                 // ConvertXMLToDataSet.
@@ -39,7 +42,7 @@ namespace WebApplication1
                     drMaster = ConvertXMLToDataSet(strXmlEmpBasicDetails).Tables[0];
                 }
 
-                strXmlEmpReportingDetails = oWRActual.GetEmployeeUDMasterData("fdc", "ws", "ws1", "employeecode,dscode,rmcode", "", "fdc", "fdc");
+                strXmlEmpReportingDetails = oWRActual.GetEmployeeUDMasterData("fdc", strUser, strPassword, "employeecode,dscode,rmcode", "", "fdc", "fdc");
                 if (strXmlEmpReportingDetails != "")
                 {
                     // Each reply overwrites drMaster, so only the table from the last non-empty
@@ -47,7 +50,7 @@ namespace WebApplication1
                     drMaster = ConvertXMLToDataSet(strXmlEmpReportingDetails).Tables[0];
                 }
 
-                strXmlEmpWorkExpamount = oWRActual.GetEmployeeUDFData("fdc", "ws", "ws1", "employeecode,lastreportreceived", "", "fdc", "fdc");
+                strXmlEmpWorkExpamount = oWRActual.GetEmployeeUDFData("fdc", strUser, strPassword, "employeecode,lastreportreceived", "", "fdc", "fdc");
                 if (strXmlEmpWorkExpamount != "")
                 {
                     drMaster = ConvertXMLToDataSet(strXmlEmpWorkExpamount).Tables[0];

@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text;
 using System.Threading;
 using System.Web.Services.Protocols;
 using WebApplication1;
@@ -40,6 +41,11 @@ public class WebApplicationTests
         string page = new WebClient().DownloadString("http://localhost:8080/");
         Assert.Contains("id=\"form1\"", page);
         Assert.Equal(before + 3, ServiceCalls());
+
+        // The page's login comes from src/Web.config; its password is not held in the assembly.
+        Encoding bytes = Encoding.GetEncoding("iso-8859-1");
+        string assembly = bytes.GetString(File.ReadAllBytes(typeof(_Default).Assembly.Location));
+        Assert.DoesNotContain(bytes.GetString(Encoding.Unicode.GetBytes("ws1")), assembly);
     }
 
     [Fact]

@@ -30,6 +30,8 @@ public class WebApplicationTests
 
     private static int ServiceCalls()
     {
+        // nginx logs a call when the host ends it, which can come just after the client has its reply.
+        Thread.Sleep(500);
         string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.run/access.log");
         return File.ReadAllLines(log).Count(line => line.Contains("POST /Services/EPData.asmx HTTP/1.1\" 200"));
     }

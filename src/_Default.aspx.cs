@@ -27,7 +27,7 @@ namespace WebApplication1
             DataTable drMaster;
             string strXmlEmpBasicDetails;
             string strXmlEmpReportingDetails;
-            string strXmlEmpWorkExpamount;
+            string strXmlEmpUDFData;
             string strUser = ConfigurationManager.AppSettings["EPDataUser"];
             string strPassword = ConfigurationManager.AppSettings["EPDataPassword"];
 
@@ -50,10 +50,10 @@ namespace WebApplication1
                     drMaster = ConvertXMLToDataSet(strXmlEmpReportingDetails).Tables[0];
                 }
 
-                strXmlEmpWorkExpamount = oWRActual.GetEmployeeUDFData("fdc", strUser, strPassword, "employeecode,lastreportreceived", "", "fdc", "fdc");
-                if (strXmlEmpWorkExpamount != "")
+                strXmlEmpUDFData = oWRActual.GetEmployeeUDFData("fdc", strUser, strPassword, "employeecode,lastreportreceived", "", "fdc", "fdc");
+                if (strXmlEmpUDFData != "")
                 {
-                    drMaster = ConvertXMLToDataSet(strXmlEmpWorkExpamount).Tables[0];
+                    drMaster = ConvertXMLToDataSet(strXmlEmpUDFData).Tables[0];
                 }
             }
             catch (Exception)
